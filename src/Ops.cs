@@ -2,7 +2,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using Microsoft.Dss.Core;
 using Microsoft.Dss.Core.Attributes;
-using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
 using W3C.Soap;
 using Microsoft.Ccr.Core;

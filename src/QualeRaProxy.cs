@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
 using Microsoft.Dss.Core.Attributes;
 using System.Xml.Serialization;

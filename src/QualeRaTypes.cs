@@ -11,9 +11,7 @@ using W3C.Soap;
 using xml = System.Xml;
 
 using Microsoft.Dss.Core;
-using Microsoft.Dss.Core.DsspHttp;
 using Microsoft.Dss.ServiceModel.Dssp;
-using Microsoft.Dss.ServiceModel.DsspServiceBase;
 
 namespace Robotics.Proxy
 {
