@@ -137,6 +137,10 @@ namespace Robotics.Proxy
 			{
 				_UserDeviceName = reader.ReadString();
 			}
+			else
+			{
+				_UserDeviceName = null;
+			}
             // The reads must mirror the write order exactly. Swapping the two floats would still
             // parse without error but would exchange the values.
             _Distance = (float)reader.ReadSingle(); // float
@@ -1211,10 +1215,14 @@ namespace Robotics.Proxy
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
             IDssSerializable result = this;
-			// When the flag is zero, the name field is not assigned here.
+			// When the flag is zero, the name is set to null.
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserDeviceName = reader.ReadString();
+			}
+			else
+			{
+				_UserDeviceName = null;
 			}
             _VolatileMem = reader.ReadBoolean(); // bool
             return result;
@@ -1383,6 +1391,10 @@ namespace Robotics.Proxy
 			{
 				_UserDeviceName = reader.ReadString();
 			}
+			else
+			{
+				_UserDeviceName = null;
+			}
             return result;
         }
 
@@ -1498,6 +1510,10 @@ namespace Robotics.Proxy
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserChannelName = reader.ReadString();
+			}
+			else
+			{
+				_UserChannelName = null;
 			}
             _VolatileMem = reader.ReadBoolean(); // bool
             return result;
@@ -1677,6 +1693,10 @@ namespace Robotics.Proxy
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserChannelName = reader.ReadString();
+			}
+			else
+			{
+				_UserChannelName = null;
 			}
             return result;
         }

@@ -85,6 +85,10 @@ namespace Robotics.Proxy.Tests
             IDssSerializable other = type == typeof(QualeRaState) ? new SetLedModeQuery() : new QualeRaState();
             Assert.Throws<InvalidCastException>(() => body.CopyTo(other));
 
+            object empty = Activator.CreateInstance(type);
+            read.Deserialize(new BinaryReader(new MemoryStream(Bytes((IDssSerializable)empty))));
+            AssertSameFields(empty, read);
+
             if (bytes.Length > 0)
             {
                 var cut = new BinaryReader(new MemoryStream(bytes, 0, bytes.Length - 1));
