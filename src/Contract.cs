@@ -23,29 +23,29 @@ namespace Robotics.Proxy
         /// </summary>
         public static DsspResponsePort<CreateResponse> CreateService(ConstructorPort constructorServicePort, string service, params PartnerType[] partners)
         {
-            DsspResponsePort<CreateResponse> p1 = new DsspResponsePort<CreateResponse>();
-            ServiceInfoType si1 = new ServiceInfoType(Contract.Identifier, service);
+            DsspResponsePort<CreateResponse> responsePort = new DsspResponsePort<CreateResponse>();
+            ServiceInfoType serviceInfo = new ServiceInfoType(Contract.Identifier, service);
             // A null partners array leaves PartnerList unset; an empty array yields an empty list.
             if (partners != null)
             {
-                si1.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
+                serviceInfo.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
             }
-            Create c1 = new Create(si1, p1);
-            constructorServicePort.Post(c1);
-            return p1;
+            Create create = new Create(serviceInfo, responsePort);
+            constructorServicePort.Post(create);
+            return responsePort;
         }
         public static DsspResponsePort<CreateResponse> CreateService(ConstructorPort constructorServicePort, params PartnerType[] partners)
         {
-            DsspResponsePort<CreateResponse> p1 = new DsspResponsePort<CreateResponse>();
+            DsspResponsePort<CreateResponse> responsePort = new DsspResponsePort<CreateResponse>();
             // No service name is passed here, only the contract identifier.
-            ServiceInfoType si1 = new ServiceInfoType(Contract.Identifier, null);
+            ServiceInfoType serviceInfo = new ServiceInfoType(Contract.Identifier, null);
             if (partners != null)
             {
-                si1.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
+                serviceInfo.PartnerList = new System.Collections.Generic.List<PartnerType>(partners);
             }
-            Create c1 = new Create(si1, p1);
-            constructorServicePort.Post(c1);
-            return p1;
+            Create create = new Create(serviceInfo, responsePort);
+            constructorServicePort.Post(create);
+            return responsePort;
         }
     }
 }
