@@ -12,7 +12,7 @@ namespace Robotics.Proxy
         public QualeRaOperations QualeRaOperations  = new QualeRaOperations();
         public CombinedOperationsPort()
         {
-            Initialize(new Microsoft.Dss.Core.DssOperationsPortMetadata[] { new Microsoft.Dss.Core.DssOperationsPortMetadata((Microsoft.Ccr.Core.IPortSet)QualeRaOperations, Contract.Identifier, "QualeRaOperations", "") });
+            Initialize(new Microsoft.Dss.Core.DssOperationsPortMetadata[] { new Microsoft.Dss.Core.DssOperationsPortMetadata(QualeRaOperations, Contract.Identifier, "QualeRaOperations", "") });
         }
     }
 }

@@ -131,7 +131,6 @@ namespace Robotics.Proxy
         {
             // The instance fills itself from the stream and returns itself, so no new object is
             // created.
-            IDssSerializable result = this;
 			// Any nonzero byte counts as present. Serialize only ever writes 1 or 0.
 			if ( reader.ReadByte() != 0 )
 			{
@@ -143,9 +142,9 @@ namespace Robotics.Proxy
 			}
             // The reads must mirror the write order exactly. Swapping the two floats would still
             // parse without error but would exchange the values.
-            _Distance = (float)reader.ReadSingle(); // float
-            _FrameNumber = (float)reader.ReadSingle(); // float
-            return result;
+            _Distance = reader.ReadSingle(); // float
+            _FrameNumber = reader.ReadSingle(); // float
+            return this;
         }
 
         #endregion
@@ -237,11 +236,10 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             // ReadBoolean treats any nonzero byte as true.
             _VolatileMem = reader.ReadBoolean(); // bool
-            _ReportMode = (int)reader.ReadInt32(); // int
-            return result;
+            _ReportMode = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -315,9 +313,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -390,9 +387,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _ReportMode = (int)reader.ReadInt32(); // int
-            return result;
+            _ReportMode = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -479,10 +475,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            _LedMode = (int)reader.ReadInt32(); // int
-            return result;
+            _LedMode = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -556,9 +551,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -631,9 +625,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _LedMode = (int)reader.ReadInt32(); // int
-            return result;
+            _LedMode = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -707,9 +700,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -783,9 +775,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _ReportRate = (int)reader.ReadInt32(); // int
-            return result;
+            _ReportRate = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -873,10 +864,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _ReportRate = (int)reader.ReadInt32(); // int
+            _ReportRate = reader.ReadInt32(); // int
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -962,10 +952,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _SampleRate = (int)reader.ReadInt32(); // int
+            _SampleRate = reader.ReadInt32(); // int
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1039,9 +1028,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1114,9 +1102,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _SampleRate = (int)reader.ReadInt32(); // int
-            return result;
+            _SampleRate = reader.ReadInt32(); // int
+            return this;
         }
 
         #endregion
@@ -1214,7 +1201,6 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
 			// When the flag is zero, the name is set to null.
 			if ( reader.ReadByte() != 0 )
 			{
@@ -1225,7 +1211,7 @@ namespace Robotics.Proxy
 				_UserDeviceName = null;
 			}
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1299,9 +1285,8 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1386,7 +1371,6 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserDeviceName = reader.ReadString();
@@ -1395,7 +1379,7 @@ namespace Robotics.Proxy
 			{
 				_UserDeviceName = null;
 			}
-            return result;
+            return this;
         }
 
         #endregion
@@ -1503,10 +1487,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
             // The read order must match the write order: index, then the flag with the optional
             // name, then the bool.
-            _Channel = (int)reader.ReadInt32(); // int
+            _Channel = reader.ReadInt32(); // int
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserChannelName = reader.ReadString();
@@ -1516,7 +1499,7 @@ namespace Robotics.Proxy
 				_UserChannelName = null;
 			}
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1601,10 +1584,9 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
-            _Channel = (int)reader.ReadInt32(); // int
+            _Channel = reader.ReadInt32(); // int
             _VolatileMem = reader.ReadBoolean(); // bool
-            return result;
+            return this;
         }
 
         #endregion
@@ -1689,7 +1671,6 @@ namespace Robotics.Proxy
         /// </summary>
         public virtual object Deserialize(System.IO.BinaryReader reader)
         {
-            IDssSerializable result = this;
 			if ( reader.ReadByte() != 0 )
 			{
 				_UserChannelName = reader.ReadString();
@@ -1698,7 +1679,7 @@ namespace Robotics.Proxy
 			{
 				_UserChannelName = null;
 			}
-            return result;
+            return this;
         }
 
         #endregion
