@@ -8,7 +8,6 @@ using System.Collections.Generic;
 
 
 using W3C.Soap;
-using xml = System.Xml;
 
 using Microsoft.Dss.Core;
 using Microsoft.Dss.ServiceModel.Dssp;
